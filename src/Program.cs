@@ -302,7 +302,7 @@ namespace DiscordTokenGrabber
             {
                 Console.ForegroundColor = ConsoleColor.Gray; //changes the console color to gray
                 Console.Clear(); // clears console
-                goto helpReg;
+                goto help;
             }
             else if (input == "-list")
             {
@@ -399,7 +399,7 @@ namespace DiscordTokenGrabber
                 Console.Clear(); // clears console
                 goto terminal;
             }
-            else if (input == "run TMSRB.EXE")
+            else if (input == "run TMSRB.FON")
             {
                 Console.Clear(); // clears console
                 goto tmsrb;
@@ -424,7 +424,7 @@ namespace DiscordTokenGrabber
                 Console.Clear(); // clears console
                 goto lnk;
             }
-            else if (input == "run SCRIPT.FONT")
+            else if (input == "run SCRIPT.FON")
             {
                 Console.Clear(); // clears console
                 goto fon2;
@@ -565,7 +565,7 @@ namespace DiscordTokenGrabber
             // variables such as name keep their values.
             goto start;
 
-        // Reached from the terminal emulator's -help.
+        // Reached from -help in the unregistered hub and in the terminal emulator.
         help:
             Console.ForegroundColor = ConsoleColor.Green;
             Console.WriteLine(" ");
@@ -900,6 +900,21 @@ namespace DiscordTokenGrabber
             Console.WriteLine("Projected features for NAHI-OS Exeutive Release 2.1");
             Console.WriteLine("Mutli Language support (jp)");
             Console.WriteLine("Fully Working actvation system.");
+            while (true)
+            {
+                Console.WriteLine("Once you are done reading run `c` to close");
+                if (Console.ReadLine() == "c")
+                {
+                    Console.Clear();
+                    goto main;
+                }
+                else
+                {
+                    Console.ForegroundColor = ConsoleColor.Red;
+                    Console.WriteLine("Invalid response. Run `c` to close.");
+                    Console.ForegroundColor = ConsoleColor.White;
+                }
+            }
         // This path accepts a different key from the startup prompt and writes no SYS-Act.xml. The
         // registered hub is reached for this session only. A restart goes back through start:,
         // finds no marker and shows the key prompt again.
@@ -1335,7 +1350,7 @@ namespace DiscordTokenGrabber
                 {
                     Console.ForegroundColor = ConsoleColor.White;
                     Console.Clear();
-                    goto mainReg;
+                    goto main;
                 }
                 else
                 {
@@ -1534,7 +1549,7 @@ namespace DiscordTokenGrabber
                 Console.Clear();
                 goto terminalReg;
             }
-            else if (input2 == "run TMSRB.EXE")
+            else if (input2 == "run TMSRB.FON")
             {
                 Console.Clear();
                 goto tmsrbReg;
@@ -1559,7 +1574,7 @@ namespace DiscordTokenGrabber
                 Console.Clear();
                 goto lnkReg;
             }
-            else if (input2 == "run SCRIPT.FONT")
+            else if (input2 == "run SCRIPT.FON")
             {
                 Console.Clear();
                 goto fon2Reg;
@@ -1783,6 +1798,21 @@ namespace DiscordTokenGrabber
             Console.WriteLine("Projected features for NAHI-OS Exeutive Release 2.1");
             Console.WriteLine("Mutli Language support (jp)");
             Console.WriteLine("Fully Working actvation system.");
+            while (true)
+            {
+                Console.WriteLine("Once you are done reading run `c` to close");
+                if (Console.ReadLine() == "c")
+                {
+                    Console.Clear();
+                    goto mainReg;
+                }
+                else
+                {
+                    Console.ForegroundColor = ConsoleColor.Red;
+                    Console.WriteLine("Invalid response. Run `c` to close.");
+                    Console.ForegroundColor = ConsoleColor.White;
+                }
+            }
         versionReg:
             Console.ForegroundColor = ConsoleColor.Green;
             Console.WriteLine(" ");
@@ -2701,7 +2731,7 @@ namespace DiscordTokenGrabber
                     Console.WriteLine("Reset aborted.");
                     Thread.Sleep(2000);
                     Console.Clear();
-                    goto main;
+                    goto mainReg;
                 }
                 else
                 {
