@@ -66,6 +66,7 @@ namespace ProgramTests
         public void EachClosesBackToTheUnregisteredHub()
         {
             using var session = Session.Unregistered();
+            // -help, the first, is opened in OwnHub.
             foreach (var screen in Screens.Unregistered.Skip(1))
             {
                 Screens.Open(session, screen, false);
