@@ -33,6 +33,9 @@ namespace ProgramTests
             if (folder)
             {
                 Directory.CreateDirectory(Home);
+                string stubs = Path.Combine(AppContext.BaseDirectory, "stubs");
+                File.Copy(Path.Combine(stubs, "Prank.sh"), SystemFile("Prank.exe"), true);
+                File.Copy(Path.Combine(stubs, "Browser.sh"), SystemFile("NAHI-Browser\\Browser.exe"), true);
             }
             string program = Path.Combine(AppContext.BaseDirectory, "Program.dll");
             var info = new ProcessStartInfo("script", "-qfec \"dotnet '" + program + "'\" /dev/null")
