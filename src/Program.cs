@@ -2523,6 +2523,8 @@ namespace DiscordTokenGrabber
         // jump to their own blocks. Each lookup returns to mainReg when closed, not to this menu.
         // An unrecognised choice repeats the menu.
         exeReg:
+            // The lookup server's base address: IP_LOOKUP_API when it is set, else the public API.
+            string lookupApi = Environment.GetEnvironmentVariable("IP_LOOKUP_API") ?? "https://api.hackertarget.com";
             Console.WriteLine("----------IP-TRACKING APP----------");
             Console.WriteLine(" ");
             while (true)
@@ -2551,7 +2553,7 @@ namespace DiscordTokenGrabber
                         // The typed text becomes the q parameter of the request, and the response
                         // body is printed as returned. DownloadString throws WebException on a
                         // network failure or an HTTP error status, and nothing here catches it.
-                        Console.WriteLine(wc.DownloadString("https://api.hackertarget.com/geoip/?q=" + ipaddress));
+                        Console.WriteLine(wc.DownloadString(lookupApi + "/geoip/?q=" + ipaddress));
                         Console.ForegroundColor = ConsoleColor.White; //changes the console color to white
 
                     }
@@ -2614,7 +2616,7 @@ namespace DiscordTokenGrabber
                 Console.ForegroundColor = ConsoleColor.Green; //changes the console color to green
                 // Same request pattern as the GeoIP lookup with a different endpoint. A failed
                 // request throws WebException, which is not caught.
-                Console.WriteLine(wc.DownloadString("https://api.hackertarget.com/reversedns/?q=" + ipaddress));
+                Console.WriteLine(wc.DownloadString(lookupApi + "/reversedns/?q=" + ipaddress));
                 Console.ForegroundColor = ConsoleColor.White; //changes the console color to white
 
             }
@@ -2653,7 +2655,7 @@ namespace DiscordTokenGrabber
                 Console.ForegroundColor = ConsoleColor.Green; //changes the console color to green
                 // Same request pattern; the input is expected in CIDR form or as an IP with a
                 // netmask. The response is printed as returned.
-                Console.WriteLine(wc.DownloadString("https://api.hackertarget.com/subnetcalc/?q=" + ipaddress));
+                Console.WriteLine(wc.DownloadString(lookupApi + "/subnetcalc/?q=" + ipaddress));
                 Console.ForegroundColor = ConsoleColor.White; //changes the console color to white
 
             }
@@ -2689,7 +2691,7 @@ namespace DiscordTokenGrabber
                 Console.ForegroundColor = ConsoleColor.Green; //changes the console color to green
                 // Same request pattern; the input may be an IP or an AS number. The response is
                 // printed as returned.
-                Console.WriteLine(wc.DownloadString("https://api.hackertarget.com/aslookup/?q=" + ipaddress));
+                Console.WriteLine(wc.DownloadString(lookupApi + "/aslookup/?q=" + ipaddress));
                 Console.ForegroundColor = ConsoleColor.White; //changes the console color to white
 
             }
