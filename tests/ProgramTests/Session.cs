@@ -138,9 +138,9 @@ namespace ProgramTests
         }
 
         /// <summary>A first start that answers A and the start-up key, as a user with a key does.</summary>
-        public static Session Registered()
+        public static Session Registered(IDictionary<string, string> env = null)
         {
-            var session = new Session();
+            var session = new Session(env: env);
             session.Answer(KeyPrompt, "A");
             session.Answer("Please enter product key", StartKey);
             session.Expect("Thanks for actvateing NAHI-OS!");
