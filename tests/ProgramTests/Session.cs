@@ -76,9 +76,9 @@ namespace ProgramTests
         /// Waits for the text to appear after what was already expected and returns the screen
         /// from there up to the end of it.
         /// </summary>
-        public string Expect(string text, int seconds = 60)
+        public string Expect(string text)
         {
-            var deadline = DateTime.UtcNow.AddSeconds(seconds);
+            var deadline = DateTime.UtcNow.AddSeconds(60);
             lock (raw)
             {
                 while (true)
@@ -110,11 +110,10 @@ namespace ProgramTests
         }
 
         /// <summary>Answers a prompt: waits for its text, then types the line.</summary>
-        public string Answer(string prompt, string line)
+        public void Answer(string prompt, string line)
         {
-            string part = Expect(prompt);
+            Expect(prompt);
             Type(line);
-            return part;
         }
 
         /// <summary>Waits for the next hub prompt, checks which hub it is and returns the screen.</summary>
